@@ -349,7 +349,7 @@ namespace Alrovik
             richTextBox_Temp.Font = new Settings().Font;
             // All colouring is done on the hidden box, then copied in one step as RTF, so the
             // visible box is filled only once per record.
-            richTextBoxMain.Rtf = richTextBox_Temp.Rtf;
+            richTextBoxMain.Rtf = RtfUnicode.Fix(richTextBox_Temp.Rtf);
             SelectWord(textBoxW.Text);
             Cursor = Cursors.Default;
         }
@@ -678,7 +678,7 @@ namespace Alrovik
             // _clsAlrovik.Save.
             if (save.FilterIndex == 2)
             {
-                richTextBoxMain.SaveFile(save.FileName);
+                File.WriteAllText(save.FileName, RtfUnicode.Fix(richTextBoxMain.Rtf));
                 if (File.Exists(save.FileName))
                 {
                     new FormMess("فایل با موفقیت ذخیره شد", "پیام", true).ShowDialog();

@@ -1,20 +1,10 @@
 namespace ObveVik
 {
     /// <summary>
-    /// Holds application paths and fixed labels; the database path is built from the start folder
-    /// given to the constructor.
+    /// Fixed labels of the program: its version and subject.
     /// </summary>
-    public  class Fild
+    public partial class Fild
     {
-        public  string Connectionstring
-        {
-            get 
-            { 
-                // For example, a start folder of C:\App gives C:\App\BANK\Db11.mdb.
-                return _appstart+@"\BANK\Db11.mdb"; 
-            }
-        }
-
         public string Version
         {
             get { return "8.0"; }
@@ -24,15 +14,5 @@ namespace ObveVik
         {
             get { return "خامنه ای ایرانی"; }
         }
-
-        public Fild(string appstart)
-        {
-            _appstart = appstart;
-        }
-
-        /// <summary>
-        /// Static, so each new Fild replaces the start folder for every instance.
-        /// </summary>
-        private static string _appstart;
     }
 }

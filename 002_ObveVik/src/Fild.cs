@@ -8,7 +8,7 @@ using System.Threading;
 
 namespace ObveVik
 {
-    public class Fild
+    public partial class Fild
     {
         private readonly string _appStartupPath;
 
