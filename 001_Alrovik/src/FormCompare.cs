@@ -388,7 +388,7 @@ namespace Alrovik
                 // the user's chosen font.
                 this.richTextBox_Temp.Font = new Alrovik.Properties.Settings().Font;
 
-                this.richTextBoxMain1.Rtf = RtfUnicode.Fix(this.richTextBox_Temp.Rtf);
+                RtfUnicode.Copy(this.richTextBox_Temp, this.richTextBoxMain1);
                 this.richTextBoxMain1.Focus();
                 // Places the caret at the earliest hit of any term, which scrolls the visible box
                 // to it.
@@ -398,7 +398,7 @@ namespace Alrovik
             {
                 this.richTextBox_Temp.Font = new Alrovik.Properties.Settings().Font;
 
-                this.richTextBoxMain1.Rtf = RtfUnicode.Fix(this.richTextBox_Temp.Rtf);
+                RtfUnicode.Copy(this.richTextBox_Temp, this.richTextBoxMain1);
                 this.richTextBoxMain1.Focus();
                 this.richTextBoxMain1.Select(0, 0);
             }
@@ -523,7 +523,7 @@ namespace Alrovik
 
                 this.richTextBox_Temp.Font = new Alrovik.Properties.Settings().Font;
 
-                this.richTextBoxMain2.Rtf = RtfUnicode.Fix(this.richTextBox_Temp.Rtf);
+                RtfUnicode.Copy(this.richTextBox_Temp, this.richTextBoxMain2);
                 this.richTextBoxMain2.Focus();
                 // Places the caret at the earliest hit of any term, which scrolls the visible box
                 // to it.
@@ -533,7 +533,7 @@ namespace Alrovik
             {
                 this.richTextBox_Temp.Font = new Alrovik.Properties.Settings().Font;
 
-                this.richTextBoxMain2.Rtf = RtfUnicode.Fix(this.richTextBox_Temp.Rtf);
+                RtfUnicode.Copy(this.richTextBox_Temp, this.richTextBoxMain2);
                 this.richTextBoxMain2.Focus();
                 this.richTextBoxMain2.Select(0, 0);
             }
@@ -845,7 +845,7 @@ namespace Alrovik
             }
             else if (save.FilterIndex == 2)
             {
-                File.WriteAllText(save.FileName, RtfUnicode.Fix((this._selectrich == "richTextBoxMain1" ? this.richTextBoxMain1 : this.richTextBoxMain2).Rtf));
+                File.WriteAllText(save.FileName, RtfUnicode.Fix(this._selectrich == "richTextBoxMain1" ? this.richTextBoxMain1 : this.richTextBoxMain2));
                 if (File.Exists(save.FileName))
                 {
                     new FormMess("فایل با موفقیت ذخیره شد", "پیام", true).ShowDialog();

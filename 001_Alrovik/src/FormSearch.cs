@@ -349,7 +349,7 @@ namespace Alrovik
             richTextBox_Temp.Font = new Settings().Font;
             // All colouring is done on the hidden box, then copied in one step as RTF, so the
             // visible box is filled only once per record.
-            richTextBoxMain.Rtf = RtfUnicode.Fix(richTextBox_Temp.Rtf);
+            RtfUnicode.Copy(richTextBox_Temp, richTextBoxMain);
             SelectWord(textBoxW.Text);
             Cursor = Cursors.Default;
         }
@@ -413,7 +413,8 @@ namespace Alrovik
             Program.SplashForm.Refresh();
             InitializeComponent();
 
-
+            // The tree thread below reads _clsAlrovik, so it is set before the thread starts.
+            _clsAlrovik = new Fild(Application.StartupPath, 0);
             Thread t = new Thread(SetTree) { IsBackground = true };
             t.Start();
 
@@ -422,7 +423,6 @@ namespace Alrovik
             new Thread(SetFont) { IsBackground = true }.Start();
 
             _addressNotPadFile = Application.StartupPath + @"\Data03.Dat";
-            _clsAlrovik = new Fild(Application.StartupPath, 0);
             _cPro = new ClsProgress();
 
             _clsPlayer = new Media();
@@ -678,7 +678,7 @@ namespace Alrovik
             // _clsAlrovik.Save.
             if (save.FilterIndex == 2)
             {
-                File.WriteAllText(save.FileName, RtfUnicode.Fix(richTextBoxMain.Rtf));
+                File.WriteAllText(save.FileName, RtfUnicode.Fix(richTextBoxMain));
                 if (File.Exists(save.FileName))
                 {
                     new FormMess("فایل با موفقیت ذخیره شد", "پیام", true).ShowDialog();

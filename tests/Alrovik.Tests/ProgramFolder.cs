@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Alrovik.Tests
+{
+    /// <summary>
+    /// The program's folder is Application.StartupPath, the test host's: each test class lays a
+    /// fresh database and template there and takes away all it left at the end.
+    /// </summary>
+    public class ProgramFolder : IDisposable
+    {
+        static readonly string[] Made = { "Data07.Dat", "Data00.Dat", "Data01.Dat", "Data02.Dat", "Data03.Dat", "Data04.Dat", "Data05.Dat", "Data06.Dat" };
+
+        public static string Dir
+        {
+            get { return Application.StartupPath; }
+        }
+
+        public ProgramFolder()
+        {
+            Dispose();
+            File.Copy(Path.Combine(Fixture.Bin, "Data07.Dat"), Path.Combine(Dir, "Data07.Dat"));
+            Directory.CreateDirectory(Path.Combine(Dir, "Data02"));
+            File.Copy(Path.Combine(Fixture.Bin, "Data02", "Data01.Dat"), Path.Combine(Dir, "Data02", "Data01.Dat"));
+            Assert.True((bool)Call(typeof(Program), "ScanFiles"));
+        }
+
+        public void Dispose()
+        {
+            foreach (string file in Made)
+                File.Delete(Path.Combine(Dir, file));
+            foreach (string dir in new[] { "Data01", "Data02", "ALROVIK sounds" })
+                if (Directory.Exists(Path.Combine(Dir, dir)))
+                    Directory.Delete(Path.Combine(Dir, dir), true);
+        }
+
+        static class Assert
+        {
+            public static void True(bool value) { if (!value) throw new InvalidOperationException("ScanFiles failed"); }
+        }
+
+        /// <summary>
+        /// Calls a private method of the program, on an instance or (given a type) a static one.
+        /// </summary>
+        public static object Call(object target, string name, params object[] args)
+        {
+            Type type = target as Type ?? target.GetType();
+            MethodInfo method = type.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(m => m.Name == name && m.GetParameters().Length == args.Length);
+            return method.Invoke(target is Type ? null : target, args);
+        }
+
+        /// <summary>
+        /// A private field of a form: its controls and state.
+        /// </summary>
+        public static T Get<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        /// <summary>
+        /// Runs the action and closes each message window (FormMess) it shows, returning their
+        /// captions and texts as "caption: text".
+        /// </summary>
+        public static List<string> Messages(Action action)
+        {
+            var seen = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (FormMess mess in Application.OpenForms.OfType<FormMess>().ToList())
+                    {
+                        seen.Add(mess.Text + ": " + mess.Controls.OfType<Label>().First().Text);
+                        mess.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
+        }
+
+        /// <summary>
+        /// The splash that Program shows, then the main window built and shown as Program does it.
+        /// </summary>
+        public static FormSearch ShowMainWindow()
+        {
+            Program.SplashForm = new FormSplash();
+            Program.SplashForm.Show();
+            var form = new FormSearch();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+}
