@@ -1001,7 +1001,7 @@ namespace Alrovik
 
                 // The record is reloaded after the dialog so that FileAddress reflects the file
                 // just obtained.
-                _clsAlrovik = new Fild(Application.StartupPath, 0, _clsAlrovik.TextId);
+                _clsAlrovik = new Fild(Application.StartupPath, _clsAlrovik.TextId);
                 butPalyerC.Visible = File.Exists(_clsAlrovik.FileAddress);
                 if (!butPalyerC.Visible) return;
                 _clsPlayer.Open(_clsAlrovik.FileAddress);

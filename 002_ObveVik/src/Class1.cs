@@ -337,7 +337,9 @@ namespace ObveVik
                     System.Xml.XmlReaderSettings settings = new System.Xml.XmlReaderSettings();
                     settings.DtdProcessing = System.Xml.DtdProcessing.Ignore;
                     settings.XmlResolver = null;
-                    using (System.Xml.XmlReader xr = System.Xml.XmlReader.Create(hwr.GetResponse().GetResponseStream(), settings))
+                    // The response is closed after reading, or the next request waits for a free connection.
+                    using (System.Net.WebResponse response = hwr.GetResponse())
+                    using (System.Xml.XmlReader xr = System.Xml.XmlReader.Create(response.GetResponseStream(), settings))
                     {
                         ds.ReadXml(xr);
                     }

@@ -10,6 +10,11 @@ namespace Alrovik.Tests
             get { return AppDomain.CurrentDomain.BaseDirectory; }
         }
 
+        public static string Repository
+        {
+            get { return Path.GetFullPath(Path.Combine(Bin, "..", "..", "..", "..", "..")); }
+        }
+
         /// <summary>
         /// A new folder with a copy of the shipped database and the HTML template.
         /// </summary>

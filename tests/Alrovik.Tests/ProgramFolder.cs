@@ -64,11 +64,13 @@ namespace Alrovik.Tests
 
         /// <summary>
         /// Runs the action and closes each message window (FormMess) it shows, returning their
-        /// captions and texts as "caption: text".
+        /// captions and texts as "caption: text"; each other dialog of type T it opens is handed
+        /// once to answer.
         /// </summary>
-        public static List<string> Messages(Action action)
+        public static List<string> Messages<T>(Action action, Action<T> answer) where T : Form
         {
             var seen = new List<string>();
+            var answered = new List<T>();
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
@@ -78,11 +80,21 @@ namespace Alrovik.Tests
                         seen.Add(mess.Text + ": " + mess.Controls.OfType<Label>().First().Text);
                         mess.Close();
                     }
+                    foreach (T dialog in Application.OpenForms.OfType<T>().Where(d => d.Visible && !answered.Contains(d)).ToList())
+                    {
+                        answered.Add(dialog);
+                        answer(dialog);
+                    }
                 };
                 timer.Start();
                 action();
             }
             return seen;
+        }
+
+        public static List<string> Messages(Action action)
+        {
+            return Messages<FormMess>(action, d => { });
         }
 
         /// <summary>
