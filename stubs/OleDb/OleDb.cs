@@ -17,9 +17,10 @@ namespace System.Data.OleDb
         {
             // Only the file named by Data Source= counts; the provider and the password are
             // ignored. The native library does not see MONO_IOMAP, so backslashes become slashes.
+            // No pool: each Open reads the file anew, as Jet does.
             Match source = Regex.Match(connectionString, @"Data Source=([^;]*)", RegexOptions.IgnoreCase);
             string file = source.Groups[1].Value.Replace('\\', '/');
-            Sqlite = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = file, Mode = SqliteOpenMode.ReadWrite }.ToString());
+            Sqlite = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = file, Mode = SqliteOpenMode.ReadWrite, Pooling = false }.ToString());
         }
 
         public void Open() { Sqlite.Open(); }

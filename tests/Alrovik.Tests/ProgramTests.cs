@@ -28,6 +28,7 @@ namespace Alrovik.Tests
                 text.Select(text.Text.IndexOf("صفحه ۱۱"), 4);
                 Assert.Equal(ColorApp.ClrPageNumber.ToArgb(), text.SelectionColor.ToArgb());
                 Assert.True(Program.SplashForm.IsDisposed);
+                Assert.False(Get<PictureBox>(form, "butPalyerC").Visible);
             }
         }
 
