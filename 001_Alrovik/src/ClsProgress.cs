@@ -4,9 +4,10 @@ namespace Alrovik
     {
 
         private static System.Threading.Thread _th;
+        private static volatile bool _running;
 
         /// <summary>
-        /// The finaliser aborts the shared thread too, so a collected instance can close a window
+        /// The finaliser stops the shared window too, so a collected instance can close a window
         /// another instance opened.
         /// </summary>
         ~ClsProgress()
@@ -26,18 +27,26 @@ namespace Alrovik
             if (_th.Name == null)
                 _th = new System.Threading.Thread(ShowProgressForm);
 
+            _running = true;
             _th.Start();
         }
 
         private static void ShowProgressForm()
         {
-            new FormProgress().ShowDialog();
+            // The window closes itself on its own thread once the flag is down: under Mono an
+            // Abort of a thread that runs a window can leave the other windows hung.
+            using (FormProgress form = new FormProgress())
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) => { if (!_running) form.Close(); };
+                form.Shown += (sender, e) => timer.Start();
+                form.ShowDialog();
+            }
         }
 
         public void StopProgress()
         {
-            // Ending the thread tears down the modal window it runs.
-            _th.Abort();
+            _running = false;
         }
 
     }

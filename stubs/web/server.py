@@ -36,6 +36,9 @@ def news(query):
 
 
 class Handler(BaseHTTPRequestHandler):
+    def log_message(self, format, *args):
+        pass
+
     def do_GET(self):
         url = urlsplit(self.path)
         if url.path.rstrip("/").endswith("/developer/api/news"):
