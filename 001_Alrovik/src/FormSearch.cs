@@ -418,9 +418,11 @@ namespace Alrovik
             Thread t = new Thread(SetTree) { IsBackground = true };
             t.Start();
 
-            new Thread(List_Read) { IsBackground = true }.Start();
-            new Thread(SetTarikhha) { IsBackground = true }.Start();
-            new Thread(SetFont) { IsBackground = true }.Start();
+            // These fill the search box's list, the year boxes and the font on this thread: from
+            // threads of their own they could clear a phrase already typed, or run after it.
+            List_Read();
+            SetTarikhha();
+            SetFont();
 
             _addressNotPadFile = Application.StartupPath + @"\Data03.Dat";
             _cPro = new ClsProgress();
