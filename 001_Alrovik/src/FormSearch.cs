@@ -2127,7 +2127,9 @@ namespace Alrovik
             // 
             // butPalyerC
             // 
-            this.butPalyerC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            // Left, not right: Mono lays out only visible controls, and the strip is hidden before
+            // the panel takes its size, so a right anchor left it under the search panel.
+            this.butPalyerC.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.butPalyerC.BackColor = System.Drawing.Color.Transparent;
             this.butPalyerC.Cursor = System.Windows.Forms.Cursors.Default;
             this.butPalyerC.Image = global::Alrovik.Properties.Resources.play_D;

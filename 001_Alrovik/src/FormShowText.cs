@@ -12,11 +12,23 @@ namespace Alrovik
     /// </summary>
     public class FormShowText : Form
     {
+        readonly Fild record;
+        readonly string phrase;
+
         public FormShowText(int parentId, string phrase)
         {
             InitializeComponent();
-            Fild record = new Fild(Application.StartupPath, 0, parentId);
+            record = new Fild(Application.StartupPath, 0, parentId);
+            this.phrase = phrase;
             Text = record.TitleAsli;
+        }
+
+        /// <summary>
+        /// The text is set and coloured once the window is there: Mono shows no colour set before.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
             richTextBoxMain.Font = new Properties.Settings().Font;
 
             // The text starts with one space, as in the main window, and the page markers get

@@ -45,6 +45,7 @@ namespace Alrovik.Tests
         {
             using (var full = new FormShowText(100, "علم + طلاب"))
             {
+                full.Show();
                 RichTextBox text = Get<RichTextBox>(full, "richTextBoxMain");
                 Assert.Equal("درس اخلاق در مدرسه فیضیه", full.Text);
                 Assert.Contains("وظیفه طلاب\n", text.Text);
