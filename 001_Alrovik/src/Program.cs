@@ -19,7 +19,11 @@ namespace Alrovik
             // IsAppAlive is true only when this process created the named mutex. A second copy
             // shows the message and exits.
             using (Mutex mtxUnicode = new Mutex(true, " ", out IsAppAlive))
+            using (FileStream copyLock = new FileStream(Path.Combine(Path.GetTempPath(), "Alrovik.lock"), FileMode.OpenOrCreate))
             {
+                // Mono keeps a named mutex inside its own process: a lock on a file in the temp
+                // folder tells a second copy there too.
+                try { copyLock.Lock(0, 1); } catch (IOException) { IsAppAlive = false; }
                 if (IsAppAlive)
                 {
                     // Runs before any UI, so a missing Data07.Dat stops startup after its error
