@@ -918,7 +918,8 @@ namespace Alrovik
             try
             {
                 this.Save_TextToNotpad();
-                System.Diagnostics.Process.Start("notepad.exe", this._addressNotPadFile);
+                // Quoted, so that Mono hands the path on with its backslashes.
+                System.Diagnostics.Process.Start("notepad.exe", "\"" + this._addressNotPadFile + "\"");
             }
             catch
             {

@@ -651,7 +651,8 @@ namespace Alrovik
             try
             {
                 Save_TextToNotpad();
-                Process.Start("notepad.exe", _addressNotPadFile);
+                // Quoted, so that Mono hands the path on with its backslashes.
+                Process.Start("notepad.exe", "\"" + _addressNotPadFile + "\"");
             }
             catch
             {
