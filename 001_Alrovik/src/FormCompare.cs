@@ -621,6 +621,9 @@ namespace Alrovik
 
             this.Show();
 
+            // Mono binds the grids again when the window first shows, which brings the id columns
+            // back.
+            this.dataGridView1.Columns[0].Visible = this.dataGridView2.Columns[0].Visible = false;
             this.tabControl1.SelectedIndex = this.tabControl2.SelectedIndex = 0;
 
             this.Cursor = Cursors.Default;

@@ -473,6 +473,9 @@ namespace Alrovik
             DataSetTitleFaei(Convert.ToInt32(dataGridView.Rows[0].Cells[0].Value));
             Program.SplashForm.Close();
             Show();
+            // Mono binds the grid again when the window first shows, which brings the id column
+            // back.
+            dataGridView.Columns[0].Visible = false;
             textBoxW.Select();
             Cursor = Cursors.Default;
         }
