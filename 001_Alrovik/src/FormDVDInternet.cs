@@ -33,10 +33,11 @@ namespace Alrovik
 
         void butDisc_Click(object sender, EventArgs e)
         {
-            // The drives are searched as RefreshAddressSound searches them, skipping those named A.
+            // The drives are searched as RefreshAddressSound searches them, skipping those named A;
+            // the path is combined, as Mono finds no file under "/\".
             foreach (DriveInfo drive in DriveInfo.GetDrives())
             {
-                string path = drive + Addresses.FolderNameSounds + _fileName;
+                string path = Path.Combine(drive.Name, Addresses.FolderNameSounds.Trim('\\'), _fileName);
                 if (drive.Name.Substring(0, 1).ToUpper().Equals("A") || !File.Exists(path))
                     continue;
                 try
