@@ -1906,7 +1906,8 @@ namespace Alrovik
             // 
             // label_CuntWordIN
             // 
-            this.label_CuntWordIN.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            // Left, not right: hidden until a search, Mono would leave it where the wider panel had it.
+            this.label_CuntWordIN.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.label_CuntWordIN.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.label_CuntWordIN.ForeColor = System.Drawing.Color.DarkRed;
             this.label_CuntWordIN.Location = new System.Drawing.Point(70, 545);
@@ -1920,7 +1921,8 @@ namespace Alrovik
             // 
             // label_CuntWordCH
             // 
-            this.label_CuntWordCH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            // Left, not right: hidden until a search, Mono would leave it where the wider panel had it.
+            this.label_CuntWordCH.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.label_CuntWordCH.AutoSize = true;
             this.label_CuntWordCH.Font = new System.Drawing.Font("B Nazanin", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.label_CuntWordCH.ForeColor = System.Drawing.Color.DarkRed;
