@@ -12,15 +12,15 @@ namespace Alrovik
     /// </summary>
     public class FormShowText : Form
     {
-        readonly Fild record;
-        readonly string phrase;
+        readonly Fild _record;
+        readonly string _phrase;
 
         public FormShowText(int parentId, string phrase)
         {
             InitializeComponent();
-            record = new Fild(Application.StartupPath, 0, parentId);
-            this.phrase = phrase;
-            Text = record.TitleAsli;
+            _record = new Fild(Application.StartupPath, 0, parentId);
+            _phrase = phrase;
+            Text = _record.TitleAsli;
         }
 
         /// <summary>
@@ -35,14 +35,14 @@ namespace Alrovik
             // their own lines.
             List<int> heads = new List<int>();
             string all = " ";
-            for (int i = 0; i < record.TitleFarei.Count; i++)
+            for (int i = 0; i < _record.TitleFarei.Count; i++)
             {
                 heads.Add(all.Length);
-                all += string.Format("{0}{1}{2}{1}{1}", record.TitleFarei[i], Environment.NewLine, record.Text[i])
+                all += string.Format("{0}{1}{2}{1}{1}", _record.TitleFarei[i], Environment.NewLine, _record.Text[i])
                     .Replace("&*&", Environment.NewLine + "&*&").Replace("&+&", "&+&" + Environment.NewLine)
                     .Replace(Environment.NewLine + Environment.NewLine, Environment.NewLine);
-                if (i + 1 < record.TitleFarei.Count && record.EndPageList[i] < record.StartpageList[i + 1])
-                    all += string.Format("&*& {0} &+&{1}", record.JeldSafheList[i + 1], Environment.NewLine);
+                if (i + 1 < _record.TitleFarei.Count && _record.EndPageList[i] < _record.StartpageList[i + 1])
+                    all += string.Format("&*& {0} &+&{1}", _record.JeldSafheList[i + 1], Environment.NewLine);
             }
             List<int> runStart = new List<int>();
             List<int> runEnd = new List<int>();
@@ -56,13 +56,13 @@ namespace Alrovik
             richTextBoxMain.Text = all.Replace("&*&", "   ").Replace("&+&", "   ");
 
             for (int i = 0; i < heads.Count; i++)
-                ColorRun(heads[i], record.TitleFarei[i].Length, ColorApp.ClrHader, HorizontalAlignment.Right);
+                ColorRun(heads[i], _record.TitleFarei[i].Length, ColorApp.ClrHader, HorizontalAlignment.Right);
             for (int i = 0; i < runStart.Count; i++)
                 ColorRun(runStart[i], runEnd[i] - runStart[i] - 1, ColorApp.ClrPageNumber, HorizontalAlignment.Center);
 
             // Each term is split and padded as the main window does it.
             int first = -1;
-            foreach (string t in phrase.Replace('%', '+').Replace('&', '+').Replace('*', '+').Replace('|', '+').Split('+'))
+            foreach (string t in _phrase.Replace('%', '+').Replace('&', '+').Replace('*', '+').Replace('|', '+').Split('+'))
             {
                 if (t.Trim().Length == 0)
                     continue;
