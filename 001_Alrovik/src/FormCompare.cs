@@ -171,6 +171,9 @@ namespace Alrovik
                         this.txtBox_Sale_Agha_A2.Value, 
                         this.txtBox_Sale_Agha_B2.Value, 
                         this.checkBox_Rahbari2.Checked);
+                    // Mono makes the columns anew for each data source, which brings the id column
+                    // back.
+                    this.dataGridView2.Columns[0].Visible = false;
                     this.label_CuntWordCH2.Visible = this.label_CuntWordIN2.Visible = true;
                     r = true;
                 }
@@ -195,6 +198,9 @@ namespace Alrovik
                     // pane offers the terms searched in either one.
                     this.List_Refresh(this.textBoxW2.Text);
 
+                    // Forces DataSet2 to reload even when the first result has the same id as the
+                    // title now shown.
+                    this._indexRowEnter2 = -1;
                     this.dataGridView2.DataSource = this._clsAlrovik2.SearchPro(
                         this.textBoxW2.Text, 
                         this.txtBox_Sale_Imam_A2.Value, 
@@ -203,6 +209,7 @@ namespace Alrovik
                         this.txtBox_Sale_Agha_A2.Value, 
                         this.txtBox_Sale_Agha_B2.Value, 
                         this.checkBox_Rahbari2.Checked);
+                    this.dataGridView2.Columns[0].Visible = false;
 
                     this.label_CuntWordCH2.Visible = this.label_CuntWordIN2.Visible = true;
 
@@ -230,8 +237,7 @@ namespace Alrovik
         }
 
         /// <summary>
-        /// _selectrich holds the name of the box that was last right-clicked. Until one has been
-        /// right-clicked it is null, and every test here falls to pane 2.
+        /// _selectrich holds the name of the box whose right-click opens the menu.
         /// </summary>
         private void contextMenuStrip_Opening(object sender, CancelEventArgs e)
         {
@@ -652,10 +658,10 @@ namespace Alrovik
         {
             if (e.Button.ToString() == "Right")
             {
-                this.contextMenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
-                // The box name is recorded after the menu is shown, but before any menu item can
-                // be clicked.
+                // The box name is recorded before the menu is shown, so its Opening handler sets
+                // the items up for this box.
                 this._selectrich = ((RichTextBox)sender).Name;
+                this.contextMenuStrip1.Show(Cursor.Position.X, Cursor.Position.Y);
             }
         }
 
@@ -984,6 +990,7 @@ namespace Alrovik
                 this.txtBox_Sale_Agha_A1.Value, 
                 this.txtBox_Sale_Agha_B1.Value, 
                 this.checkBox_Rahbari1.Checked);
+            this.dataGridView1.Columns[0].Visible = false;
 
             this.label_CuntWordCH1.Visible = this.label_CuntWordIN1.Visible = true;
             this.Cursor = Cursors.Default;

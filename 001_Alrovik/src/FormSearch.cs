@@ -551,6 +551,8 @@ namespace Alrovik
 
                 txtBox_Sale_Imam_A.Value, txtBox_Sale_Imam_B.Value, checkBox_Emam1.Checked,
                 txtBox_Sale_Agha_A.Value, txtBox_Sale_Agha_B.Value, checkBox_Rahbari1.Checked);
+            // Mono makes the columns anew for each data source, which brings the id column back.
+            dataGridView.Columns[0].Visible = false;
 
             label_CuntWordCH.Visible = label_CuntWordIN.Visible = true;
             Cursor = Cursors.Default;
@@ -741,6 +743,10 @@ namespace Alrovik
                     case DialogResult.OK:
                         //تنظیم قلم
                         SetFont();
+                        // Under Mono a new font takes the text's colours, so the shown record is
+                        // drawn again, its player stopped as when another record is shown.
+                        butStop_Click();
+                        DataSet();
                         break;
 
                     case DialogResult.Yes:

@@ -32,6 +32,10 @@ namespace Alrovik
             for (int i = 0; i < runs.Count; i++)
             {
                 int end = i + 1 < runs.Count ? runs[i + 1].Key : text.Length;
+                // Mono empties a selection whose new end lies on the line of the old end at the
+                // start's column, and colouring that empty selection throws; collapsing it at the
+                // run's start first puts the old end on the start's line.
+                to.Select(runs[i].Key, 0);
                 to.Select(runs[i].Key, end - runs[i].Key);
                 to.SelectionColor = runs[i].Value;
             }

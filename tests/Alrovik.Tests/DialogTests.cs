@@ -74,15 +74,23 @@ namespace Alrovik.Tests
         }
 
         [Fact]
-        public void FontSaved()
+        public void FontSavedAndAppliedWithTheColours()
         {
-            using (var option = new FormOption())
+            using (FormSearch form = ShowMainWindow())
             {
+                Get<ComboBox>(form, "textBoxW").Text = "علم";
+                Call(form, "butSearch_Click", null, null);
                 var font = new System.Drawing.Font("DejaVu Sans", 14F, System.Drawing.FontStyle.Italic);
-                Call(option, "SaveFont", font);
-                Assert.Equal(DialogResult.OK, option.DialogResult);
+                Messages<FormOption>(() => Call(form, "butOption_Click", null, null), option => Call(option, "SaveFont", font));
                 Assert.Equal(14F, new Properties.Settings().Font.Size);
                 Assert.True(new Properties.Settings().Font.Italic);
+
+                RichTextBox text = Get<RichTextBox>(form, "richTextBoxMain");
+                Assert.True(text.Font.Italic);
+                text.Select(text.Text.IndexOf("اخلاق"), 5);
+                Assert.Equal(ColorApp.ClrHader.ToArgb(), text.SelectionColor.ToArgb());
+                text.Select(text.Text.IndexOf("علم را"), 3);
+                Assert.Equal(ColorApp.ClrWordA.ToArgb(), text.SelectionColor.ToArgb());
             }
         }
 

@@ -50,6 +50,14 @@ namespace Alrovik.Tests
                 Get<ComboBox>(form, "textBoxW").Text = "نوروز|استقلال";
                 Call(form, "butSearch_Click", null, null);
                 Assert.Equal("2", Get<Label>(form, "labelNumberCounter").Text);
+
+                // A word whose colour runs once ended the program; the grid shows titles only.
+                Get<ComboBox>(form, "textBoxW").Text = "تربیت";
+                Call(form, "butSearch_Click", null, null);
+                Assert.Equal("تربیت(1)، ", Get<Label>(form, "label_CuntWordIN").Text);
+                text.Select(text.Text.IndexOf("تربیت"), 5);
+                Assert.Equal(ColorApp.ClrWordA.ToArgb(), text.SelectionColor.ToArgb());
+                Assert.False(Get<DataGridView>(form, "dataGridView").Columns[0].Visible);
             }
         }
 
@@ -154,6 +162,11 @@ namespace Alrovik.Tests
                 Call(form, "butSearch2_Click", null, null);
                 Assert.Equal("1", Get<Label>(form, "labelNumberCounter2").Text);
                 Assert.Equal("کار(3)، ", Get<Label>(form, "label_CuntWordIN2").Text);
+                // Again in pane 2, of the text it shows.
+                Get<ComboBox>(form, "textBoxW2").Text = "کارگران";
+                Call(form, "butSearch2_Click", null, null);
+                Assert.Equal("کارگران(1)، ", Get<Label>(form, "label_CuntWordIN2").Text);
+                Assert.False(Get<DataGridView>(form, "dataGridView2").Columns[0].Visible);
 
                 // Both at once, with the phrase of pane 1.
                 Get<ComboBox>(form, "textBoxW1").Text = "علم";
@@ -162,6 +175,27 @@ namespace Alrovik.Tests
                 Assert.Equal("1", Get<Label>(form, "labelNumberCounter2").Text);
                 Assert.Equal("دیدار با دانشجویان", Get<Label>(form, "labeltiter2").Text);
                 Assert.Equal("علم(3)، ", Get<Label>(form, "label_CuntWordIN1").Text);
+                Assert.False(Get<DataGridView>(form, "dataGridView1").Columns[0].Visible);
+            }
+        }
+
+        [Fact]
+        public void CompareTextMenuActsForThePaneClicked()
+        {
+            Program.SplashForm = new FormSplash();
+            using (var form = new FormCompare(FormWindowState.Normal))
+            {
+                form.Show();
+                Application.DoEvents();
+                var menu = Get<ContextMenuStrip>(form, "contextMenuStrip1");
+                var rightClick = new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0);
+                Get<RichTextBox>(form, "richTextBoxMain2").SelectAll();
+                Call(form, "richTextBox1_MouseDown", Get<RichTextBox>(form, "richTextBoxMain1"), rightClick);
+                Assert.False(Get<ToolStripMenuItem>(form, "toolStrip_Copy1").Enabled);
+                menu.Close();
+                Call(form, "richTextBox1_MouseDown", Get<RichTextBox>(form, "richTextBoxMain2"), rightClick);
+                Assert.True(Get<ToolStripMenuItem>(form, "toolStrip_Copy1").Enabled);
+                menu.Close();
             }
         }
     }
