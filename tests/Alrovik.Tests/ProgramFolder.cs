@@ -109,5 +109,17 @@ namespace Alrovik.Tests
             Application.DoEvents();
             return form;
         }
+
+        /// <summary>
+        /// The compare window, built and shown as the main window opens it.
+        /// </summary>
+        public static FormCompare ShowCompareWindow()
+        {
+            Program.SplashForm = new FormSplash();
+            var form = new FormCompare(FormWindowState.Normal);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
     }
 }

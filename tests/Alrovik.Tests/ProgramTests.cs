@@ -147,11 +147,8 @@ namespace Alrovik.Tests
         [Fact]
         public void CompareWindowSearchesEachPaneAndBoth()
         {
-            Program.SplashForm = new FormSplash();
-            using (var form = new FormCompare(FormWindowState.Normal))
+            using (FormCompare form = ShowCompareWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 Assert.Equal("4", Get<Label>(form, "labelNumberCounter1").Text);
                 Assert.Equal("3", Get<Label>(form, "labelNumberCounter2").Text);
                 Assert.Equal("درس اخلاق در مدرسه فیضیه", Get<Label>(form, "labeltiter1").Text);
@@ -182,11 +179,8 @@ namespace Alrovik.Tests
         [Fact]
         public void CompareTextMenuActsForThePaneClicked()
         {
-            Program.SplashForm = new FormSplash();
-            using (var form = new FormCompare(FormWindowState.Normal))
+            using (FormCompare form = ShowCompareWindow())
             {
-                form.Show();
-                Application.DoEvents();
                 var menu = Get<ContextMenuStrip>(form, "contextMenuStrip1");
                 var rightClick = new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0);
                 Get<RichTextBox>(form, "richTextBoxMain2").SelectAll();
