@@ -1591,6 +1591,8 @@ namespace Alrovik
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
+            // Mono centres the B Mitra text a little above a 22-pixel row and draws none of row 0's: rows of 23 show it.
+            this.dataGridView1.RowTemplate.Height = 23;
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.Size = new Size(321, 319);
             this.dataGridView1.TabIndex = 31;

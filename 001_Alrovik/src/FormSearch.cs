@@ -1668,6 +1668,8 @@ namespace Alrovik
             this.dataGridView.Name = "dataGridView";
             this.dataGridView.ReadOnly = true;
             this.dataGridView.RowHeadersVisible = false;
+            // Mono centres the B Mitra text a little above a 22-pixel row and draws none of row 0's: rows of 23 show it.
+            this.dataGridView.RowTemplate.Height = 23;
             this.dataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView.Size = new System.Drawing.Size(298, 385);
             this.dataGridView.TabIndex = 31;

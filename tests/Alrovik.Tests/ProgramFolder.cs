@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -108,6 +109,27 @@ namespace Alrovik.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// How many pixels of the grid's first row, as drawn, are neither the row's background, the grid's nor its lines.
+        /// </summary>
+        public static int FirstRowInk(DataGridView grid)
+        {
+            using (var image = new Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(image, new Rectangle(Point.Empty, grid.Size));
+                Rectangle row = grid.GetRowDisplayRectangle(0, true);
+                Color back = image.GetPixel(row.Left + 2, row.Top + 2);
+                int ink = 0;
+                for (int x = row.Left; x < row.Right; x++)
+                    for (int y = row.Top; y < row.Bottom; y++)
+                    {
+                        int argb = image.GetPixel(x, y).ToArgb();
+                        if (argb != back.ToArgb() && argb != grid.GridColor.ToArgb() && argb != grid.BackgroundColor.ToArgb()) ink++;
+                    }
+                return ink;
+            }
         }
 
         /// <summary>

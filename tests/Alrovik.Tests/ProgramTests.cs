@@ -29,6 +29,8 @@ namespace Alrovik.Tests
                 Assert.Equal(ColorApp.ClrPageNumber.ToArgb(), text.SelectionColor.ToArgb());
                 Assert.True(Program.SplashForm.IsDisposed);
                 Assert.False(Get<PictureBox>(form, "butPalyerC").Visible);
+                // The first title is drawn, as the others are.
+                Assert.NotEqual(0, FirstRowInk(Get<DataGridView>(form, "dataGridView")));
             }
         }
 
@@ -153,6 +155,7 @@ namespace Alrovik.Tests
                 Assert.Equal("3", Get<Label>(form, "labelNumberCounter2").Text);
                 Assert.Equal("درس اخلاق در مدرسه فیضیه", Get<Label>(form, "labeltiter1").Text);
                 Assert.Equal("پیام به حجاج", Get<Label>(form, "labeltiter2").Text);
+                Assert.NotEqual(0, FirstRowInk(Get<DataGridView>(form, "dataGridView1")));
 
                 // Pane 2 alone.
                 Get<ComboBox>(form, "textBoxW2").Text = "کار";
