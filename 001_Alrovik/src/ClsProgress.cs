@@ -3,11 +3,10 @@ namespace Alrovik
     class ClsProgress
     {
 
-        private static FormProgress _form;
+        private FormProgress _form;
 
         /// <summary>
-        /// The finaliser stops the shared window too, so a collected instance can close a window
-        /// another instance opened.
+        /// The finaliser stops only this instance's own window.
         /// </summary>
         ~ClsProgress()
         {

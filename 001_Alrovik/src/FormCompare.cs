@@ -294,7 +294,9 @@ namespace Alrovik
             }
             catch
             {
-                // ignored
+                // ignored; the title can be chosen again
+                this._indexRowEnter1 = -1;
+                this.Cursor = Cursors.Default;
                 return;
             }
 
@@ -304,6 +306,7 @@ namespace Alrovik
 
             if (this._clsAlrovik1.TitleFarei.Count <= 0)
             {
+                this.Cursor = Cursors.Default;
                 return;
             }
 
@@ -431,7 +434,9 @@ namespace Alrovik
             }
             catch
             {
-                // ignored
+                // ignored; the title can be chosen again
+                this._indexRowEnter2 = -1;
+                this.Cursor = Cursors.Default;
                 return;
             }
 
@@ -441,6 +446,7 @@ namespace Alrovik
 
             if (this._clsAlrovik2.TitleFarei.Count <= 0)
             {
+                this.Cursor = Cursors.Default;
                 return;
             }
 
@@ -668,7 +674,7 @@ namespace Alrovik
         /// <summary>
         /// Overwrites the scratch file in UTF-8 with the title, six spaces, the date, a newline,
         /// the title again, a newline and then the text. The selection is used if it is not blank,
-        /// otherwise the whole text. Write errors are swallowed.
+        /// otherwise the whole text. Write errors go to the caller, which shows them.
         /// </summary>
         private void Save_TextToNotpad()
         {
@@ -699,6 +705,7 @@ namespace Alrovik
             catch
             {
                 Application.DoEvents();
+                throw;
             }
         }
 

@@ -5,8 +5,7 @@ using Alrovik.Properties;
 namespace Alrovik
 {
     /// <summary>
-    /// Small borderless window with the loading image, shown by ClsProgress on its own thread while
-    /// a search runs.
+    /// Small borderless window with the loading image, shown by ClsProgress while a search runs.
     /// </summary>
     public class FormProgress : Form
     {

@@ -75,6 +75,8 @@ namespace Alrovik
             catch
             {
                 Application.DoEvents();
+                // The caller shows the error and opens no notepad on an old file.
+                throw;
             }
         }
 

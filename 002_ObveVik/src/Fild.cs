@@ -298,8 +298,8 @@ namespace ObveVik
                     var reader = command.ExecuteReader();
                     if (reader != null && reader.Read())
                     {
-                        // Fields are filled one by one, so if a read throws part way, the values
-                        // already set remain and Active stays true.
+                        // Fields are filled one by one; if a read throws part way, the catch clears
+                        // them all and Active is false again.
                         Active = true;
                         TextId = textid;
                         TitleAsli = reader.GetString(0);//Tb_tit.tit
@@ -335,6 +335,7 @@ namespace ObveVik
                 }
                 catch
                 {
+                    Clear();
                     connection.Close();
                 }
                 finally
@@ -367,9 +368,8 @@ namespace ObveVik
                             TitleAsli = reader.GetString(0);//Tb_tit.tit
                             _title = new List<string> { reader.GetString(1) };//Tb_txt.tit
                             _text = new List<string> { reader.GetString(2) };//Tb_txt.txt
-                            // Unlike the single-text Select, the date is not padded to eight
-                            // digits here.
-                            TarikhNoFormating = string.Format("{0}", reader.GetInt32(3));//Tb_tit.tarikh
+                            // As in the single-text Select, the date is padded to eight digits.
+                            TarikhNoFormating = string.Format("{0:00000000}", reader.GetInt32(3));//Tb_tit.tarikh
                             Goyande = reader.GetString(4);//Tb_Goyande.Goyande
                             Jeld = Convert.ToInt32(reader.GetValue(5));//tb_js.jeld
                             StartpageList.Clear();
@@ -410,6 +410,7 @@ namespace ObveVik
                     }
                     catch
                     {
+                        Clear();
                         connection.Close();
                     }
                     finally

@@ -13,8 +13,8 @@ namespace ObveVik
         {
             if (!File.Exists(sourceFile))
             {
-                // Thrown before any stream is opened, so the caller gets it; failures after this
-                // point go to the empty catch below.
+                // Thrown before any stream is opened; failures after this point reach the caller
+                // too, once the streams are closed.
                 throw new FileNotFoundException();
             }
             FileStream originalStream=null;
@@ -48,7 +48,7 @@ namespace ObveVik
             // write the byte array to the destination stream
             // (through the compression stream)
             gzipStream.Write(buffer, 0, buffer.Length);
-            }catch{}
+            }
             finally
             {
                 // cleanup
@@ -96,8 +96,9 @@ namespace ObveVik
             originalStream.Position = 0;
             int length = BitConverter.ToInt32(lengthBytes, 0);
 
-            // use the length to init a byte array of the correct length
-            byte[] buffer = new byte[length + 100];
+            // use the length to init a byte array of the correct length; the trailer holds only
+            // the last member's size, so the buffer grows below when the data is longer
+            byte[] buffer = new byte[Math.Max(length, 0) + 100];
             int offset = 0;
             int total = 0;
 
@@ -107,6 +108,7 @@ namespace ObveVik
             {
                 // Reads at most 100 bytes per call and stops when Read returns 0 at the end of the
                 // data.
+                if (offset + 100 > buffer.Length) Array.Resize(ref buffer, buffer.Length * 2);
                 int bytesRead = gzipStream.Read(buffer, offset, 100);
                 if (bytesRead == 0)
                 {
@@ -123,7 +125,7 @@ namespace ObveVik
             // write the entire contents of the buffer
             decompressedStream.Write(buffer, 0, total);
             decompressedStream.Flush();
-           }catch{}
+           }
             finally{
             // cleanup
             if (originalStream != null)

@@ -162,6 +162,10 @@ namespace Alrovik.Tests
             Assert.True(new FileInfo(packed).Length < new FileInfo(source).Length);
             Assert.Equal(File.ReadAllBytes(source), File.ReadAllBytes(back));
             Assert.Throws<FileNotFoundException>(() => zip.CompressFile(Path.Combine(_dir, "none"), packed));
+            // A file that is no gzip, or a destination that can't be written, fails the call.
+            File.WriteAllText(back, "no gzip");
+            Assert.ThrowsAny<Exception>(() => zip.DecompressFile(back, packed));
+            Assert.ThrowsAny<Exception>(() => zip.CompressFile(source, _dir));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -61,6 +62,19 @@ namespace Alrovik.Tests
                 Assert.Equal(ColorApp.ClrWordA.ToArgb(), text.SelectionColor.ToArgb());
                 Assert.False(Get<DataGridView>(form, "dataGridView").Columns[0].Visible);
             }
+
+            // Each progress window is closed by its own search, and by no collected one.
+            ClsProgress one = new ClsProgress(), other = new ClsProgress();
+            one.StartProgress();
+            other.StartProgress();
+            new ClsProgress();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            Assert.Equal(2, Application.OpenForms.OfType<FormProgress>().Count());
+            one.StopProgress();
+            Assert.Single(Application.OpenForms.OfType<FormProgress>());
+            other.StopProgress();
+            Assert.Empty(Application.OpenForms.OfType<FormProgress>());
         }
 
         [Fact]
