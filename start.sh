@@ -10,5 +10,5 @@ fi
 # The sound-file web site and the news service, reached as a proxy.
 python3 stubs/web/server.py 8085 tests/data tests/data/news.xml & server=$!
 export http_proxy=http://127.0.0.1:8085 MONO_IOMAP=all PATH="$PWD/stubs/notepad:$PATH"
-mono 001_Alrovik/bin/Debug/net48/Alrovik.exe
+mono Alrovik/bin/Debug/net48/Alrovik.exe
 kill $server ${xvfb:-} 2>/dev/null
