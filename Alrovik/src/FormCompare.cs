@@ -21,7 +21,7 @@ namespace Alrovik
 
         private readonly string _addressNotPadFile;
 
-        private readonly ClsProgress _cPro;
+        private readonly ClsProgress _progress;
 
         private Fild _clsAlrovik1;
 
@@ -66,7 +66,7 @@ namespace Alrovik
 
             this._clsAlrovik1 = new Fild(Application.StartupPath, 0);
             this._clsAlrovik2 = new Fild(Application.StartupPath, 0);
-            this._cPro = new ClsProgress();
+            this._progress = new ClsProgress();
         }
         #endregion
 
@@ -191,7 +191,7 @@ namespace Alrovik
                 }
                 else
                 {
-                    this._cPro.StartProgress();
+                    this._progress.StartProgress();
                     this.Cursor = Cursors.AppStarting;
 
                     // Adds the phrase to the stored history and refills both combo boxes, so each
@@ -214,7 +214,7 @@ namespace Alrovik
                     this.label_CuntWordCH2.Visible = this.label_CuntWordIN2.Visible = true;
 
                     this.Cursor = Cursors.Default;
-                    this._cPro.StopProgress();
+                    this._progress.StopProgress();
                     r = true;
                 }
             }
@@ -263,7 +263,7 @@ namespace Alrovik
             if (this.dataGridView2.RowCount == 0)
             {
                 this.labeltiter2.Text = this.labelTarikh2.Text = string.Empty;
-                this._cPro.StopProgress();
+                this._progress.StopProgress();
                 new FormMess("موردی یافت نشد", "پیام", false).ShowDialog();
                 this.label_CuntWordIN2.Text = string.Empty;
                 this.textBoxW2.Focus();
@@ -568,7 +568,7 @@ namespace Alrovik
             if (this.dataGridView1.RowCount == 0)
             {
                 this.labeltiter1.Text = this.labelTarikh1.Text = string.Empty;
-                this._cPro.StopProgress();
+                this._progress.StopProgress();
                 new FormMess("موردی یافت نشد", "پیام", false).ShowDialog();
                 this.label_CuntWordIN1.Text = string.Empty;
                 this.textBoxW1.Focus();
@@ -580,20 +580,18 @@ namespace Alrovik
             }
         }
 
-        private void FormSearch_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormCompare_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.dataGridView1.Dispose();
 
             var def = new Alrovik.Properties.Settings();
-            {
-                // The CDA setting is written as "#" every time this form closes.
-                def.CDA = "#";
-            }
+            // The CDA setting is written as "#" every time this form closes.
+            def.CDA = "#";
             def.Save();
             def.Reload();
         }
 
-        private void FormSearch_Load(object sender, EventArgs e)
+        private void FormCompare_Load(object sender, EventArgs e)
         {
             Program.SplashForm.Refresh();
             this.Cursor = Cursors.AppStarting;
@@ -965,7 +963,7 @@ namespace Alrovik
                 return;
             }
 
-            this._cPro.StartProgress();
+            this._progress.StartProgress();
 
             this.Cursor = Cursors.AppStarting;
 
@@ -980,7 +978,7 @@ namespace Alrovik
                 if (!this.ButSearch2(true))
                 {
                     this.Cursor = Cursors.Default;
-                    this._cPro.StopProgress();
+                    this._progress.StopProgress();
                     return;
                 }
             }
@@ -1001,7 +999,7 @@ namespace Alrovik
 
             this.label_CuntWordCH1.Visible = this.label_CuntWordIN1.Visible = true;
             this.Cursor = Cursors.Default;
-            this._cPro.StopProgress();
+            this._progress.StopProgress();
         }
         #endregion
 
@@ -2479,8 +2477,8 @@ namespace Alrovik
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "به سوی نور ۵٫٠";
-            this.FormClosing += new FormClosingEventHandler(this.FormSearch_FormClosing);
-            this.Load += new EventHandler(this.FormSearch_Load);
+            this.FormClosing += new FormClosingEventHandler(this.FormCompare_FormClosing);
+            this.Load += new EventHandler(this.FormCompare_Load);
             this.contextMenuStrip1.ResumeLayout(false);
             this.panel3.ResumeLayout(false);
             this.panel3.PerformLayout();

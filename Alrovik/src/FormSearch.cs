@@ -19,7 +19,7 @@ namespace Alrovik
         readonly string _addressNotPadFile; //آدرس دفترچه یادداشت
         readonly ToolTip _toolTip;          //کمک رسان ها
         readonly Media _clsPlayer;                //پخش کننده موسیقی
-        readonly ClsProgress _cPro;               //کلاس پیغام در حال پردازش
+        readonly ClsProgress _progress;               //کلاس پیغام در حال پردازش
 
 
         #region متغیر ها
@@ -205,7 +205,7 @@ namespace Alrovik
             // label is narrower than the header image less 10 px.
             while (true)
             {
-                labeltiter.Font = new Font("B Mitra", fontSizet -= (float)0.5, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point, (byte)(178));
+                labeltiter.Font = new Font("B Mitra", fontSizet -= 0.5F, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point, (byte)(178));
                 if (fontSizet <= 9)
                     break;
                 if (labeltiter.Size.Width < pictureBox17.Size.Width - 10)
@@ -357,7 +357,7 @@ namespace Alrovik
         }
 
         //تنظیم جدول
-        void DataSetTitleFaei(int titleid)
+        void DataSetTitleFarei(int titleid)
         {
             // This skips a reload when the same row is entered again. Callers set _indexRowEnter
             // to -1 first to force a reload.
@@ -427,7 +427,7 @@ namespace Alrovik
             SetFont();
 
             _addressNotPadFile = Application.StartupPath + @"\Data03.Dat";
-            _cPro = new ClsProgress();
+            _progress = new ClsProgress();
 
             _clsPlayer = new Media();
             _playerPuse = _playerPlay = false;
@@ -472,7 +472,7 @@ namespace Alrovik
             // This is set to -1 so that loading the first row is not skipped by the repeat guard,
             // which the constructor leaves at 0.
             _indexRowEnter = -1;
-            DataSetTitleFaei(Convert.ToInt32(dataGridView.Rows[0].Cells[0].Value));
+            DataSetTitleFarei(Convert.ToInt32(dataGridView.Rows[0].Cells[0].Value));
             Program.SplashForm.Close();
             Show();
             // Mono binds the grid again when the window first shows, which brings the id column
@@ -498,7 +498,7 @@ namespace Alrovik
         //انتخاب سطر جدول جستجو
         void dataGridView_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
-            DataSetTitleFaei(Convert.ToInt32(dataGridView.Rows[e.RowIndex].Cells[0].Value));
+            DataSetTitleFarei(Convert.ToInt32(dataGridView.Rows[e.RowIndex].Cells[0].Value));
         }
         
         //تغییر در اطلاعات سطر جدول جستجو
@@ -512,14 +512,14 @@ namespace Alrovik
             if (dataGridView.RowCount == 0)
             {
                 labeltiter.Text = labelTarikh.Text = string.Empty;
-                _cPro.StopProgress();
+                _progress.StopProgress();
                 new FormMess("موردی یافت نشد", "پیام").ShowDialog();
 
                 label_CuntWordIN.Text = string.Empty;
                 textBoxW.Focus();
             }
 
-            else DataSetTitleFaei(Convert.ToInt32(dataGridView.Rows[0].Cells[0].Value));
+            else DataSetTitleFarei(Convert.ToInt32(dataGridView.Rows[0].Cells[0].Value));
         }
         
         //کلیک دکمه جستحو
@@ -540,7 +540,7 @@ namespace Alrovik
                 return;
             }
 
-            _cPro.StartProgress();
+            _progress.StartProgress();
             Cursor = Cursors.AppStarting;
 
             List_Refresh();
@@ -558,7 +558,7 @@ namespace Alrovik
 
             label_CuntWordCH.Visible = label_CuntWordIN.Visible = true;
             Cursor = Cursors.Default;
-            _cPro.StopProgress();
+            _progress.StopProgress();
         }
         
         //کلیک دکمه خروج
@@ -876,7 +876,7 @@ namespace Alrovik
                 else
                 if (e.X >= 128 && e.X <= 157)
                 {
-                    butpost_Click();
+                    butBack_Click();
                 }
                 else
                 if (e.X >= 166 && e.X <= 197)
@@ -997,7 +997,7 @@ namespace Alrovik
         }
         
         //انتخاب نمایش عقب بردن سخنرانی
-        void butpost_Click()
+        void butBack_Click()
         {
             timerPlay.Enabled = true;   //فعال کردن تایمر پخش فایل موسیقی
             // This jumps 15 seconds back, held at the segment start.

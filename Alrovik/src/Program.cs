@@ -15,16 +15,16 @@ namespace Alrovik
         [STAThread]
         static void Main()
         {
-            bool IsAppAlive;
-            // IsAppAlive is true only when this process created the named mutex. A second copy
+            bool isFirstCopy;
+            // isFirstCopy is true only when this process created the named mutex. A second copy
             // shows the message and exits.
-            using (Mutex mtxUnicode = new Mutex(true, " ", out IsAppAlive))
+            using (Mutex mutex = new Mutex(true, " ", out isFirstCopy))
             using (FileStream copyLock = new FileStream(Path.Combine(Path.GetTempPath(), "Alrovik.lock"), FileMode.OpenOrCreate))
             {
                 // Mono keeps a named mutex inside its own process: a lock on a file in the temp
                 // folder tells a second copy there too.
-                try { copyLock.Lock(0, 1); } catch (IOException) { IsAppAlive = false; }
-                if (IsAppAlive)
+                try { copyLock.Lock(0, 1); } catch (IOException) { isFirstCopy = false; }
+                if (isFirstCopy)
                 {
                     // Runs before any UI, so a missing Data07.Dat stops startup after its error
                     // message.
@@ -35,17 +35,17 @@ namespace Alrovik
                         InputLanguage.CurrentInputLanguage = InputLanguage.FromCulture(new CultureInfo("fa-ir", false));
                         SplashForm = new Alrovik.FormSplash();
                         SplashForm.Show();                        
-                        FormSearch MyForm = new FormSearch();
+                        FormSearch mainForm = new FormSearch();
                         // No message loop is running yet, so the splash is repainted by hand after
                         // the slow form construction.
                         SplashForm.Refresh();
                         Thread.Sleep(1000);
                         SplashForm.Close();
-                        Application.Run(MyForm);
+                        Application.Run(mainForm);
                     }
                     // Restores English input once the main form has closed.
                     InputLanguage.CurrentInputLanguage = InputLanguage.FromCulture(new CultureInfo("en", false));
-                    mtxUnicode.Close();
+                    mutex.Close();
                 }
                 else
                 {
@@ -65,7 +65,7 @@ namespace Alrovik
             foreach (string item in folders.Where(item => !File.Exists(item)))
                 Directory.CreateDirectory(item);
 
-            List<string> SFput = new List<string>
+            List<string> files = new List<string>
             {
                 string.Format(@"{0}\Data00.Dat", Application.StartupPath),
                 string.Format(@"{0}\Data01.Dat", Application.StartupPath),
@@ -75,12 +75,12 @@ namespace Alrovik
                 string.Format(@"{0}\Data05.Dat", Application.StartupPath),
                 string.Format(@"{0}\Data06.Dat", Application.StartupPath)
             };
-            foreach (string item in SFput.Where(item => !File.Exists(item)))
+            foreach (string item in files.Where(item => !File.Exists(item)))
                File.Create(item).Dispose();
-            string[] Requrementes2 = {"\\Data07.Dat"};
-            if (!File.Exists(string.Format(@"{0}\{1}", Application.StartupPath, Requrementes2[0])))
+            string[] requirements = {"\\Data07.Dat"};
+            if (!File.Exists(string.Format(@"{0}\{1}", Application.StartupPath, requirements[0])))
             {
-                new Alrovik.FormMess(string.Format("فایل {0} یافت نشد.", Requrementes2[0]), "خطا", false).ShowDialog();
+                new Alrovik.FormMess(string.Format("فایل {0} یافت نشد.", requirements[0]), "خطا", false).ShowDialog();
                 return false;
             }
             return true;

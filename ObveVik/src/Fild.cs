@@ -761,10 +761,10 @@ namespace ObveVik
             }
         }
 
-        public DataTable SearchPro(string strSearch, decimal startDateEmam, decimal endDateEmam, bool existEmam, decimal startDateAhga, decimal endDateAgha, bool existAga)
+        public DataTable SearchPro(string strSearch, decimal startDateEmam, decimal endDateEmam, bool existEmam, decimal startDateAgha, decimal endDateAgha, bool existAga)
         {
             var dt = new DataTable();
-            var th = new Thread(() => _searchPro(strSearch, startDateEmam, endDateEmam, existEmam, startDateAhga, endDateAgha, existAga, ref dt));
+            var th = new Thread(() => _searchPro(strSearch, startDateEmam, endDateEmam, existEmam, startDateAgha, endDateAgha, existAga, ref dt));
             th.Start();
             while (th.IsAlive) { }
             Thread.Sleep(1);
@@ -773,7 +773,7 @@ namespace ObveVik
             return dt;
         }
 
-        private void _searchPro(string strSearch, decimal startDateEmam, decimal endDateEmam, bool existEmam, decimal startDateAhga, decimal endDateAgha, bool existAga, ref DataTable dt)
+        private void _searchPro(string strSearch, decimal startDateEmam, decimal endDateEmam, bool existEmam, decimal startDateAgha, decimal endDateAgha, bool existAga, ref DataTable dt)
         {
             string strwhere2 = string.Empty;
             var parameters = new List<string>();
@@ -800,7 +800,7 @@ namespace ObveVik
             string sql = string.Format("{0} ({1}{3})) Or ({2}{3})) {4}",
                 "SELECT Tb_txt.ID, Tb_txt.tit FROM (Tb_txt INNER JOIN Tb_tit ON Tb_txt.idtbtit = Tb_tit.ID) WHERE",
                 string.Format("(true={0}) And (Tb_tit.idgoyande = 2 AND Tb_tit.tarikh >= 13{1:00}0000 AND Tb_tit.tarikh <= 13{2:00}9999 ", existEmam, startDateEmam, endDateEmam),//Emam
-                string.Format("(true={0}) And ((Tb_tit.idgoyande = 3 or Tb_tit.idgoyande = 4) AND Tb_tit.tarikh >= 13{1:00}0000 AND Tb_tit.tarikh <= 13{2:00}9999", existAga, startDateAhga, endDateAgha),//Ahga
+                string.Format("(true={0}) And ((Tb_tit.idgoyande = 3 or Tb_tit.idgoyande = 4) AND Tb_tit.tarikh >= 13{1:00}0000 AND Tb_tit.tarikh <= 13{2:00}9999", existAga, startDateAgha, endDateAgha),//Agha
                 strwhere2,
                 "ORDER BY Tb_tit.tarikh,Tb_tit.idgoyande");
             dt = new DataTable();

@@ -26,50 +26,50 @@ namespace ObveVik
             set { connectionstring = value; }
         }
 
-        public int EmemMaxInt { get; set; }
+        public int EmamMaxInt { get; set; }
         public int EmamMaxSale
         {
             // Dates are stored as yyyymmdd numbers: 13890215 gives year 89, month 2, day 15. Only
             // the last two digits of the year are kept.
-            get { return ((EmemMaxInt/10000)%100); }
+            get { return ((EmamMaxInt/10000)%100); }
         }
         public int EmamMaxMahe
         {
-            get { return (EmemMaxInt / 100) % 100; }
+            get { return (EmamMaxInt / 100) % 100; }
         }
         public int EmamMaxRoze
         {
-            get { return EmemMaxInt %100; }
+            get { return EmamMaxInt %100; }
         }
 
-        public string EmemMaxStr
+        public string EmamMaxStr
         {
             get { return String.Format("{0:00}/{1:00}/{2:00}", EmamMaxSale, EmamMaxMahe % 100, EmamMaxRoze); }
         }
 
-        public int EmemMinInt { get; set; }
-        public int EmamMinSale { get { return ((EmemMinInt / 10000) % 100); } }
-        public int EmamMinMahe { get { return ((EmemMinInt / 100) % 100); } }
-        public int EmamMinRoze { get { return (EmemMinInt %100); } }
+        public int EmamMinInt { get; set; }
+        public int EmamMinSale { get { return ((EmamMinInt / 10000) % 100); } }
+        public int EmamMinMahe { get { return ((EmamMinInt / 100) % 100); } }
+        public int EmamMinRoze { get { return (EmamMinInt %100); } }
 
-        public string EmemMinStr
+        public string EmamMinStr
         {
             get { return String.Format("{0:00}/{1:00}/{2:00}", EmamMinSale, EmamMinMahe, EmamMinRoze); }
         }
 
-        public int AghMaxInt { get; set; }
-        public int AghaMaxSale { get { return ((AghMaxInt / 10000) % 100); } }
-        public int AghaMaxMahe { get { return ((AghMaxInt / 100) % 100); } }
-        public int AghaMaxRoze { get { return (AghMaxInt % 100); } }
-        public string AghMaxStr
+        public int AghaMaxInt { get; set; }
+        public int AghaMaxSale { get { return ((AghaMaxInt / 10000) % 100); } }
+        public int AghaMaxMahe { get { return ((AghaMaxInt / 100) % 100); } }
+        public int AghaMaxRoze { get { return (AghaMaxInt % 100); } }
+        public string AghaMaxStr
         {
             get { return string.Format("{0:00}/{1:00}/{2:00}",AghaMaxSale,AghaMaxMahe,AghaMaxRoze); }
         }
 
-        public int AghMinInt { get; set; }
-        public int AghaMinSale { get { return ((AghMinInt / 10000) % 100); } }
-        public int AghaMinMahe { get { return ((AghMinInt / 100) % 100); } }
-        public int AghaMinRoze { get { return (AghMinInt % 100); } }
+        public int AghaMinInt { get; set; }
+        public int AghaMinSale { get { return ((AghaMinInt / 10000) % 100); } }
+        public int AghaMinMahe { get { return ((AghaMinInt / 100) % 100); } }
+        public int AghaMinRoze { get { return (AghaMinInt % 100); } }
         public string AghaMinStr
         {
             get { return String.Format("{0:00}/{1:00}/{2:00}", AghaMinSale, AghaMinMahe, AghaMinRoze); }
@@ -78,12 +78,12 @@ namespace ObveVik
         public void Refresh()
         {
             // Zero means no data; each value stays 0 if its group has no rows or the query fails.
-            AghMaxInt = AghMinInt = EmemMaxInt = EmemMinInt = 0;
+            AghaMaxInt = AghaMinInt = EmamMaxInt = EmamMinInt = 0;
             
             using (OleDbConnection oDBConnect = new OleDbConnection(Connectionstring))
             {
-                const string melisql = "SELECT idgoyande, MIN(tarikh), MAX(tarikh) FROM  Tb_tit GROUP BY idgoyande HAVING (idgoyande = 2 OR idgoyande = 3 OR idgoyande = 4)";
-                using (OleDbCommand oDBCommand = new OleDbCommand(melisql, oDBConnect))
+                const string sql = "SELECT idgoyande, MIN(tarikh), MAX(tarikh) FROM  Tb_tit GROUP BY idgoyande HAVING (idgoyande = 2 OR idgoyande = 3 OR idgoyande = 4)";
+                using (OleDbCommand oDBCommand = new OleDbCommand(sql, oDBConnect))
                 {
                     try
                     {
@@ -97,8 +97,8 @@ namespace ObveVik
                             {
                                 case 2: //emam ba mudgat
                                     {
-                                        EmemMinInt = Convert.ToInt32(odDBDataRd.GetValue(1));
-                                        EmemMaxInt = Convert.ToInt32(odDBDataRd.GetValue(2));
+                                        EmamMinInt = Convert.ToInt32(odDBDataRd.GetValue(1));
+                                        EmamMaxInt = Convert.ToInt32(odDBDataRd.GetValue(2));
                                         
                                         break;
                                     }
@@ -108,15 +108,15 @@ namespace ObveVik
                                         // Groups 3 and 4 share one range: the lowest minimum and
                                         // the highest maximum of the two win. A zero minimum is
                                         // read as not set yet.
-                                        AghMinInt = (AghMinInt == 0)
+                                        AghaMinInt = (AghaMinInt == 0)
                                                         ? Convert.ToInt32(odDBDataRd.GetValue(1))
-                                                        : ((Convert.ToInt32(odDBDataRd.GetValue(1)) < AghMinInt)
+                                                        : ((Convert.ToInt32(odDBDataRd.GetValue(1)) < AghaMinInt)
                                                                ? Convert.ToInt32(odDBDataRd.GetValue(1))
-                                                               : AghMinInt);
+                                                               : AghaMinInt);
 
-                                        AghMaxInt = (Convert.ToInt32(odDBDataRd.GetValue(2)) > AghMaxInt)
+                                        AghaMaxInt = (Convert.ToInt32(odDBDataRd.GetValue(2)) > AghaMaxInt)
                                                     ? Convert.ToInt32(odDBDataRd.GetValue(2))
-                                                    : AghMaxInt;
+                                                    : AghaMaxInt;
                                         break;
 
                                     }

@@ -20,12 +20,12 @@ namespace ObveVik
         private bool returnlead;
         private Orderlist orderby;
 
-        public int Verstion { get; set; }
+        public int Version { get; set; }
         public string Ver
         { 
             get
             {
-                return string.Format("ver={0}",Verstion);
+                return string.Format("ver={0}",Version);
 
             }
         }
@@ -243,7 +243,7 @@ namespace ObveVik
         /// Year in the Persian calendar for the local clock, for use as a from_year or to_year
         /// value.
         /// </summary>
-        public int GetYaerNow()
+        public int GetYearNow()
         {
             PersianCalendar pc = new PersianCalendar();
             return pc.GetYear(DateTime.Now);
@@ -268,7 +268,7 @@ namespace ObveVik
         /// </summary>
         public void Clear()
         {
-            Verstion = 1;
+            Version = 1;
             Newstype = 2;
             Limiti = 5;
             Offset = 0;

@@ -141,7 +141,7 @@ namespace Alrovik.Tests
             // the file comes from the site, and the same record plays.
             using (FormSearch form = ShowMainWindow())
             {
-                Call(form, "DataSetTitleFaei", 5);
+                Call(form, "DataSetTitleFarei", 5);
                 Assert.Empty(Messages<FormDVDInternet>(
                     () => Call(form, "butPalyerC_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 20, 20, 0)),
                     get => Call(get, "butInternet_Click", null, null)));

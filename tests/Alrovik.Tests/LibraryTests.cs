@@ -9,7 +9,7 @@ using Xunit;
 namespace Alrovik.Tests
 {
     /// <summary>
-    /// The data library's jobs, each on a fresh copy of the shipped database.
+    /// The data library's work, each on a fresh copy of the shipped database.
     /// </summary>
     public class LibraryTests : IDisposable
     {
@@ -119,7 +119,7 @@ namespace Alrovik.Tests
         {
             var dates = new MaxMinDate(_dir);
             Assert.Equal(new[] { 42, 57, 89, 90 }, new[] { dates.EmamMinSale, dates.EmamMaxSale, dates.AghaMinSale, dates.AghaMaxSale });
-            Assert.Equal("57/01/01", dates.EmemMaxStr);
+            Assert.Equal("57/01/01", dates.EmamMaxStr);
             Assert.Equal("89/05/12", dates.AghaMinStr);
 
             var ids = new MaxMinIDTitel(_dir);

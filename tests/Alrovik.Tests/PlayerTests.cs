@@ -15,7 +15,7 @@ namespace Alrovik.Tests
         {
             Fixture.PutSound(Dir, fileSize);
             FormSearch form = ShowMainWindow();
-            Call(form, "DataSetTitleFaei", 5);
+            Call(form, "DataSetTitleFarei", 5);
             Assert.True(Get<PictureBox>(form, "butPalyerC").Visible);
             return form;
         }

@@ -66,7 +66,7 @@ namespace ObveVik
             {
                 MaxMinDate maxmin = new MaxMinDate(ApplicationStartupPath);
                 return string.Format("{0}/Getvalue.aspx?date={1}&ty={2}",
-                                            AddressSite, (maxmin.AghMaxInt + string.Empty).Substring(2), Typef);
+                                            AddressSite, (maxmin.AghaMaxInt + string.Empty).Substring(2), Typef);
             }
         }
         public static string SaveAsListUpdate
