@@ -767,7 +767,7 @@ namespace Alrovik
         }
         
         //کلیک دکمه بزرگ کردن پنجره
-        void buttMax_Click(object sender, EventArgs e)
+        void butMax_Click(object sender, EventArgs e)
         {
             if (WindowState == FormWindowState.Normal)
             {
@@ -1749,7 +1749,7 @@ namespace Alrovik
             this.butMax.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.butMax.TabIndex = 46;
             this.butMax.TabStop = false;
-            this.butMax.Click += new System.EventHandler(this.buttMax_Click);
+            this.butMax.Click += new System.EventHandler(this.butMax_Click);
             // 
             // butExit
             // 

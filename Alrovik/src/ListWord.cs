@@ -13,7 +13,7 @@ namespace Alrovik
         /// <summary>
         /// Lives beside the executable, so the list is shared by everyone who runs this copy.
         /// </summary>
-        static string AddresListFile
+        static string AddressListFile
         {
             get 
             {
@@ -24,9 +24,9 @@ namespace Alrovik
         {
             // Seeds the file with an empty length-prefixed string so that a later ReadString has
             // something to read.
-            if (!File.Exists(AddresListFile))
+            if (!File.Exists(AddressListFile))
             {
-                using (BinaryWriter bw = new BinaryWriter(File.OpenWrite(AddresListFile), System.Text.Encoding.UTF8))
+                using (BinaryWriter bw = new BinaryWriter(File.OpenWrite(AddressListFile), System.Text.Encoding.UTF8))
                     bw.Write("");
             }
         }
@@ -37,14 +37,14 @@ namespace Alrovik
                 return false;
             try
             {
-                if (File.Exists(AddresListFile))
+                if (File.Exists(AddressListFile))
                 {
                     List<string> words = new List<string>() { word };
-                    if (File.Exists(AddresListFile))
+                    if (File.Exists(AddressListFile))
                     {
                         try
                         {
-                            using (BinaryReader br = new BinaryReader(File.OpenRead(AddresListFile)))
+                            using (BinaryReader br = new BinaryReader(File.OpenRead(AddressListFile)))
                             {
                                 // The new word goes first and earlier copies of it are dropped.
                                 // For example, "a,b,c," plus "b" gives b, a, c.
@@ -65,14 +65,14 @@ namespace Alrovik
                             continue;
                         vall += string.Format("{0},", words[i]);
                     }
-                    using (BinaryWriter bw = new BinaryWriter(File.OpenWrite(AddresListFile), System.Text.Encoding.UTF8))
+                    using (BinaryWriter bw = new BinaryWriter(File.OpenWrite(AddressListFile), System.Text.Encoding.UTF8))
                     {
                         bw.Write(vall);
                     }
                 }
                 else
                 {
-                    using (BinaryWriter bw = new BinaryWriter(File.OpenWrite(AddresListFile), System.Text.Encoding.UTF8))
+                    using (BinaryWriter bw = new BinaryWriter(File.OpenWrite(AddressListFile), System.Text.Encoding.UTF8))
                         bw.Write(word);
                 }
             }
@@ -87,9 +87,9 @@ namespace Alrovik
             ListBox list = new ListBox();
             try
             {
-                if (File.Exists(AddresListFile))
+                if (File.Exists(AddressListFile))
                 {
-                    using (BinaryReader br = new BinaryReader(File.Open(AddresListFile, FileMode.Open), System.Text.Encoding.UTF8))
+                    using (BinaryReader br = new BinaryReader(File.Open(AddressListFile, FileMode.Open), System.Text.Encoding.UTF8))
                     {
                         // The stored text ends in a comma, so the split leaves an empty final
                         // item.

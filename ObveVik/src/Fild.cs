@@ -463,12 +463,12 @@ namespace ObveVik
             return string.Empty;
         }
 
-        public List<string[]> GetTitle2(int idparint)
+        public List<string[]> GetTitle2(int idparent)
         {
-            return GetTitle2(string.Format("{0}", idparint));
+            return GetTitle2(string.Format("{0}", idparent));
         }
 
-        public List<string []> GetTitle2(string idparint)
+        public List<string []> GetTitle2(string idparent)
         {
             List<string[]> dt = new List<string[]>();
             using (var conn = new OleDbConnection(Connectionstring))
@@ -476,7 +476,7 @@ namespace ObveVik
                 OleDbCommand adapter = new OleDbCommand("SELECT ID, tit FROM tb_tit WHERE (pid = @pid)",
                 conn);
                 // The parent id is passed as text, and Jet converts it when comparing it with pid.
-                adapter.Parameters.AddWithValue("@pid", idparint);
+                adapter.Parameters.AddWithValue("@pid", idparent);
                 try
                 {
                     conn.Open();
@@ -505,12 +505,12 @@ namespace ObveVik
             return dt;
         }
 
-        public DataTable GetTitle(int idparint)
+        public DataTable GetTitle(int idparent)
         {
             var dt = new DataTable();
             // The table is filled on a worker thread through the ref parameter, and the method
             // returns only after the worker ends. If the query fails, an empty table is returned.
-            var th = new Thread(() => _getTitle(idparint, ref dt));
+            var th = new Thread(() => _getTitle(idparent, ref dt));
             th.Start();
             while (th.IsAlive) { }
             Thread.Sleep(1);
@@ -519,14 +519,14 @@ namespace ObveVik
             return dt;
         }
 
-        private void _getTitle(int idparint, ref DataTable datatable)
+        private void _getTitle(int idparent, ref DataTable datatable)
         {
             datatable = new DataTable();
             using (var conn = new OleDbConnection(Connectionstring))
             {
                 OleDbCommand adapter = new OleDbCommand("SELECT ID, tit FROM tb_tit WHERE (pid = @pid)",
                 conn);
-                adapter.Parameters.AddWithValue("@pid", idparint);
+                adapter.Parameters.AddWithValue("@pid", idparent);
                 try
                 {
                     conn.Open();
@@ -903,18 +903,18 @@ namespace ObveVik
         /// <summary>
         /// Filter index 3 writes HTML. Every other value, including 2, writes plain text.
         /// </summary>
-        public bool Save(string addres, int filterindex = 1)
+        public bool Save(string address, int filterindex = 1)
         {
             switch (filterindex)
             {
                 case 1:
-                    return SaveText(addres);
+                    return SaveText(address);
 
                 case 3:
-                    return SaveHtml(addres);
+                    return SaveHtml(address);
 
                 default:
-                    return SaveText(addres);
+                    return SaveText(address);
             }
         }
         
@@ -954,7 +954,7 @@ namespace ObveVik
             return true;
         }
 
-        private bool SaveHtml(string addres)
+        private bool SaveHtml(string address)
         {
             bool res = true;
             string html;
@@ -990,7 +990,7 @@ namespace ObveVik
             html = html.Replace("&+&", "<br/></div>");
             try
             {
-                File.WriteAllText(addres, html, Encoding.UTF8);
+                File.WriteAllText(address, html, Encoding.UTF8);
 
             }
             catch

@@ -386,7 +386,7 @@ namespace ObveVik
         /// </summary>
         public bool Save()
         {
-            return Inserttext(Inserttitle());
+            return InsertText(InsertTitle());
         }
         /// <summary>
         /// محاسبه حداکثر آی دی شماره گویندگان داده شده
@@ -434,7 +434,7 @@ namespace ObveVik
         /// <summary>
         /// ذخیره تغییرات در بانک اطلاعاتی
         /// </summary>
-        private int Inserttitle()
+        private int InsertTitle()
         {
             int rs = -2;
 
@@ -498,7 +498,7 @@ namespace ObveVik
         /// <summary>
         /// ذخیره تغییرات در بانک اطلاعاتی
         /// </summary>
-        private bool Inserttext(int titleid)
+        private bool InsertText(int titleid)
         {
             if (titleid <= 0)
                 return false;
